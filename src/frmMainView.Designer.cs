@@ -583,6 +583,13 @@ namespace JobSample
             }
             finally
             {
+                //Monoのグリッドは行のエラー(RowError)を行見出しに出さないので、行に写しておく
+                foreach (DataGridViewRow row in dgvView.Rows)
+                {
+                    DataRowView drv = row.DataBoundItem as DataRowView;
+                    if (drv != null)
+                        row.ErrorText = drv.Row.RowError;
+                }
                 this.Enabled = true;
             }
         }

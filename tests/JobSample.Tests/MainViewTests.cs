@@ -1,0 +1,350 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using JobSample;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace JobSample.Tests
+{
+    /// <summary>
+    /// メイン画面のボタンを押し、開いたダイアログやメッセージボックスに Timer から答える
+    /// </summary>
+    public class MainViewTests : IDisposable
+    {
+        private readonly string dbPath = Path.GetTempFileName();
+        private readonly frmMainView main = new frmMainView();
+
+        public MainViewTests()
+        {
+            //Oracle のスタンドイン経由で一時 SQLite ファイルに行を用意する
+            using (DbConnection conn = DbProviderFactories.GetFactory("Oracle.DataAccess.Client").CreateConnection())
+            {
+                conn.ConnectionString = "Data Source=" + dbPath;
+                conn.Open();
+                Exec(conn, "create table goods(id integer primary key, name text not null unique, price real)");
+                Exec(conn, "insert into goods values(@p0, @p1, @p2)", 1, "りんご", 120);
+                Exec(conn, "insert into goods values(@p0, @p1, @p2)", 2, "みかん", 80);
+                Exec(conn, "insert into goods values(@p0, @p1, @p2)", 3, "ぶどう", 300);
+            }
+            frmMainView.FlagDBKind = frmMainView.DBKind.Oracle;
+            frmMainView.OraConnBldr = new Oracle.DataAccess.Client.OracleConnectionStringBuilder { DataSource = dbPath };
+            frmMainView.StrSQL = "select * from goods order by id";
+            main.Show();
+        }
+
+        public void Dispose()
+        {
+            main.Dispose();
+            File.Delete(dbPath);
+        }
+
+        private static object Exec(DbConnection conn, string sql, params object[] values)
+        {
+            using (DbCommand cmd = conn.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                {
+                    DbParameter param = cmd.CreateParameter();
+                    param.ParameterName = "@p" + i;
+                    param.Value = values[i];
+                    cmd.Parameters.Add(param);
+                }
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        private object Query(string sql, params object[] values)
+        {
+            using (DbConnection conn = DbProviderFactories.GetFactory("Oracle.DataAccess.Client").CreateConnection())
+            {
+                conn.ConnectionString = "Data Source=" + dbPath;
+                conn.Open();
+                return Exec(conn, sql, values);
+            }
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        private void Click(string name)
+        {
+            Find<Button>(main, name).PerformClick();
+        }
+
+        private DataGridView Grid
+        {
+            get { return Find<DataGridView>(main, "dgvView"); }
+        }
+
+        /// <summary>
+        /// 次に開くフォームのうち match に合うものを act で操作する
+        /// </summary>
+        private static void OnOpen(Func<Form, bool> match, Action<Form> act)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
+                if (form == null)
+                    return;
+                timer.Dispose();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        private static void OnOpen<T>(Action<T> act) where T : Form
+        {
+            OnOpen(f => f is T, f => act((T)f));
+        }
+
+        /// <summary>
+        /// 指定のタイトルのメッセージボックスの本文を返して閉じる
+        /// </summary>
+        private static Func<string> OnMessage(string caption)
+        {
+            string text = null;
+            OnOpen(f => f.Text == caption, f =>
+            {
+                text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                f.Close();
+            });
+            return () => text;
+        }
+
+        [Fact]
+        public void StartDisablesUpdateChartAndSave()
+        {
+            Assert.Equal("メイン画面", main.Text);
+            Assert.False(Find<Button>(main, "btnUpdate").Enabled);
+            Assert.False(Find<Button>(main, "btnShowChart").Enabled);
+            Assert.False(Find<Button>(main, "btnToXml").Enabled);
+        }
+
+        [Fact]
+        public void SetupStoresKindAndConnectionAndChangeOfKindClearsGrid()
+        {
+            frmMainView.FlagDBKind = frmMainView.DBKind.SQLServer;
+            frmMainView.OraConnBldr = new Oracle.DataAccess.Client.OracleConnectionStringBuilder();
+            OnOpen<frmSetup>(f =>
+            {
+                Find<ComboBox>(f, "cmbDBKind").SelectedItem = frmMainView.DBKind.Oracle;
+                Find<TextBox>(f, "txtDataSource").Text = dbPath;
+                Find<Button>(f, "btnOK").PerformClick();
+            });
+            Click("btnSetup");
+            Assert.Equal(frmMainView.DBKind.Oracle, frmMainView.FlagDBKind);
+            Assert.Equal(dbPath, frmMainView.OraConnBldr.DataSource);
+
+            Click("btnExec");
+            Assert.NotNull(Grid.DataSource);
+
+            //キャンセルでは何も変わらない
+            OnOpen<frmSetup>(f =>
+            {
+                Find<ComboBox>(f, "cmbDBKind").SelectedItem = frmMainView.DBKind.SQLServer;
+                Find<Button>(f, "btnCancel").PerformClick();
+            });
+            Click("btnSetup");
+            Assert.Equal(frmMainView.DBKind.Oracle, frmMainView.FlagDBKind);
+            Assert.NotNull(Grid.DataSource);
+
+            OnOpen<frmSetup>(f =>
+            {
+                Assert.Equal(dbPath, Find<TextBox>(f, "txtDataSource").Text);
+                Find<ComboBox>(f, "cmbDBKind").SelectedItem = frmMainView.DBKind.SQLServer;
+                Find<TextBox>(f, "txtServer").Text = "dbserver";
+                Find<Button>(f, "btnOK").PerformClick();
+            });
+            Click("btnSetup");
+            Assert.Equal(frmMainView.DBKind.SQLServer, frmMainView.FlagDBKind);
+            Assert.Equal("dbserver", frmMainView.SqlConnBldr.DataSource);
+            Assert.True(frmMainView.SqlConnBldr.IntegratedSecurity);
+            Assert.Null(Grid.DataSource);
+        }
+
+        [Fact]
+        public void SqlStatementStoresTypedSql()
+        {
+            OnOpen<frmSQLStatement>(f =>
+            {
+                TextBox txtSQL = Find<TextBox>(f, "txtSQL");
+                Assert.Equal(frmMainView.StrSQL, txtSQL.Text);
+                txtSQL.Text = "select name from goods";
+                Find<Button>(f, "btnOK").PerformClick();
+            });
+            Click("btnSQL");
+            Assert.Equal("select name from goods", frmMainView.StrSQL);
+        }
+
+        [Fact]
+        public void FetchFillsGridAndEnablesButtons()
+        {
+            Click("btnExec");
+            Assert.Equal(3, ((DataTable)Grid.DataSource).Rows.Count);
+            Assert.Equal("みかん", Grid.Rows[1].Cells["name"].Value);
+            Assert.True(Find<Button>(main, "btnUpdate").Enabled);
+            Assert.True(Find<Button>(main, "btnShowChart").Enabled);
+            Assert.True(Find<Button>(main, "btnToXml").Enabled);
+        }
+
+        [Fact]
+        public void FetchAsksParameterValueAndFilters()
+        {
+            frmMainView.StrSQL = "select * from goods where id >= :id";
+            OnOpen<frmSetSQLParam>(f =>
+            {
+                Assert.Equal(":id", f.SQLParamName);
+                Button btnOK = Find<Button>(f, "btnOK");
+                Assert.False(btnOK.Enabled);
+                Find<TextBox>(f, "txtParamValue").Text = "2";
+                Assert.True(btnOK.Enabled);
+                btnOK.PerformClick();
+            });
+            Click("btnExec");
+            Assert.Equal(new object[] { 2L, 3L }, ((DataTable)Grid.DataSource).Rows.Cast<DataRow>().Select(r => r["id"]));
+        }
+
+        [Fact]
+        public void FetchWithoutSqlShowsError()
+        {
+            frmMainView.StrSQL = "";
+            Func<string> message = OnMessage("エラー情報");
+            Click("btnExec");
+            Assert.Equal("SQL文が設定されていません。", message());
+            Assert.True(main.Enabled);
+        }
+
+        [Fact]
+        public void EditingCellColoursIt()
+        {
+            Click("btnExec");
+            Grid.CurrentCell = Grid.Rows[0].Cells["price"];
+            Grid.BeginEdit(true);
+            Assert.Equal(Color.Yellow, Grid.Rows[0].Cells["price"].Style.BackColor);
+        }
+
+        [Fact]
+        public void BulkUpdateWritesEditedCell()
+        {
+            Click("btnExec");
+            Grid.Rows[2].Cells["price"].Value = 350;
+            Grid.CurrentCell = Grid.Rows[0].Cells["id"];
+            Click("btnUpdate");
+            Assert.Equal(350.0, Convert.ToDouble(Query("select price from goods where id = 3")));
+        }
+
+        [Fact]
+        public void IndividualUpdateKeepsGoingAndShowsFailedRowError()
+        {
+            Find<RadioButton>(main, "rbIndividual").Checked = true;
+            Click("btnExec");
+            Grid.Rows[0].Cells["name"].Value = "みかん"; //一意制約違反
+            Grid.Rows[2].Cells["price"].Value = 500;
+            Grid.CurrentCell = Grid.Rows[1].Cells["id"];
+            Click("btnUpdate");
+            Assert.Equal(500.0, Convert.ToDouble(Query("select price from goods where id = 3")));
+            Assert.Equal("りんご", Query("select name from goods where id = 1"));
+            Assert.NotEqual("", Grid.Rows[0].ErrorText);
+
+            Label lblErrorText = Find<Label>(main, "lblErrorText");
+            typeof(DataGridView).GetMethod("OnRowHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Grid,
+                new object[] { new DataGridViewCellMouseEventArgs(-1, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+            Assert.True(lblErrorText.Visible);
+            Assert.Equal("エラー内容：" + Grid.Rows[0].ErrorText, lblErrorText.Text);
+        }
+
+        /// <summary>
+        /// データ取得の後、チャート設定で折れ線、X軸 name、Y軸 price を選ぶ
+        /// </summary>
+        private void FetchAndSetUpChart()
+        {
+            Click("btnExec");
+            OnOpen<frmChartSetting>(f =>
+            {
+                Find<ComboBox>(f, "cmbChartType").SelectedItem = SeriesChartType.Line;
+                Find<ComboBox>(f, "cmbXValue").SelectedItem = "name";
+                ComboBox cmbYValue = Find<ComboBox>(f, "cmbYValue");
+                Assert.DoesNotContain("name", cmbYValue.Items.Cast<string>()); //Y軸は数値の列のみ
+                cmbYValue.SelectedItem = "price";
+                Find<Button>(f, "btnOK").PerformClick();
+            });
+            Click("btnChartSetting");
+        }
+
+        [Fact]
+        public void ChartSettingSetsTypeAndColumnsOnMainChart()
+        {
+            FetchAndSetUpChart();
+            Series series = frmMainView.MainChart.Series.Single();
+            Assert.Equal(SeriesChartType.Line, series.ChartType);
+            Assert.Equal("name", series.XValueMember);
+            Assert.Equal("price", series.YValueMembers);
+        }
+
+        [Fact]
+        public void ShowChartHoldsOnePointPerRowAndShowsAgain()
+        {
+            FetchAndSetUpChart();
+            for (int i = 0; i < 2; i++)
+            {
+                OnOpen<frmChart>(f =>
+                {
+                    Assert.Same(f, frmMainView.MainChart.Parent);
+                    Assert.Equal(3, frmMainView.MainChart.Series[0].Points.Count);
+                    f.Close();
+                });
+                Click("btnShowChart");
+            }
+        }
+
+        [Fact]
+        public void SaveWritesRowsAsShiftJisXml()
+        {
+            string xmlPath = Path.ChangeExtension(dbPath, ".xml");
+            Click("btnExec");
+            OnOpen(f => f.Text == "Save As", f =>
+            {
+                Control[] all = Descendants(f).ToArray();
+                all.OfType<ComboBox>().ElementAt(1).Text = xmlPath;
+                all.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            });
+            Click("btnToXml");
+            string xml = File.ReadAllText(xmlPath, Encoding.GetEncoding("Shift_JIS"));
+            File.Delete(xmlPath);
+            Assert.Contains("<name>ぶどう</name>", xml);
+            Assert.Equal(3, xml.Split(new[] { "<DataTable1>" }, StringSplitOptions.None).Length - 1);
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
+        [Fact]
+        public void AppInfoOpensAndClosesAndCloseEndsMainView()
+        {
+            OnOpen<AppInfo>(f =>
+            {
+                Assert.StartsWith("JobSample", Find<Label>(f, "lblAppInfo").Text);
+                Find<Button>(f, "btnOK").PerformClick();
+            });
+            Click("btnHelp");
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is AppInfo && f.Visible);
+            Click("btnClose");
+            Assert.True(main.IsDisposed);
+        }
+    }
+}
