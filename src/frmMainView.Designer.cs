@@ -224,6 +224,7 @@ namespace JobSample
             this.dgvView.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvView_CellBeginEdit);
             this.dgvView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvView_CellEndEdit);
             this.dgvView.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvView_RowHeaderMouseClick);
+            this.dgvView.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dgvView_MouseClick);
             this.dgvView.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgvView_RowsAdded);
             // 
             // lblErrorText
@@ -618,6 +619,19 @@ namespace JobSample
                 lblErrorText.Visible = true;
                 lblErrorText.Text = "エラー内容：" + errorText;
             }
+        }
+
+        /// <summary>
+        /// データグリッドビューのClickイベント
+        /// MonoのグリッドはRowHeaderMouseClickを起こさないので、行見出しのクリックならここから呼ぶ
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void dgvView_MouseClick(object sender, MouseEventArgs e)
+        {
+            DataGridView.HitTestInfo hit = dgvView.HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader && Type.GetType("Mono.Runtime") != null)
+                dgvView_RowHeaderMouseClick(sender, new DataGridViewCellMouseEventArgs(-1, hit.RowIndex, e.X, e.Y, e));
         }
 
         /// <summary>

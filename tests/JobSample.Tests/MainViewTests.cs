@@ -260,8 +260,10 @@ namespace JobSample.Tests
             Assert.NotEqual("", Grid.Rows[0].ErrorText);
 
             Label lblErrorText = Find<Label>(main, "lblErrorText");
-            typeof(DataGridView).GetMethod("OnRowHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Grid,
-                new object[] { new DataGridViewCellMouseEventArgs(-1, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+            //行見出しのクリック
+            Rectangle header = Grid.GetRowDisplayRectangle(0, false);
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Grid,
+                new object[] { new MouseEventArgs(MouseButtons.Left, 1, header.X + 5, header.Y + 5, 0) });
             Assert.True(lblErrorText.Visible);
             Assert.Equal("エラー内容：" + Grid.Rows[0].ErrorText, lblErrorText.Text);
         }
