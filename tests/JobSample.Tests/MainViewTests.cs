@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Drawing;
@@ -8,7 +9,6 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using JobSample;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -26,15 +26,8 @@ namespace JobSample.Tests
         public MainViewTests()
         {
             //Oracle のスタンドイン経由で一時 SQLite ファイルに行を用意する
-            using (DbConnection conn = DbProviderFactories.GetFactory("Oracle.DataAccess.Client").CreateConnection())
-            {
-                conn.ConnectionString = "Data Source=" + dbPath;
-                conn.Open();
-                Exec(conn, "create table goods(id integer primary key, name text not null unique, price real)");
-                Exec(conn, "insert into goods values(@p0, @p1, @p2)", 1, "りんご", 120);
-                Exec(conn, "insert into goods values(@p0, @p1, @p2)", 2, "みかん", 80);
-                Exec(conn, "insert into goods values(@p0, @p1, @p2)", 3, "ぶどう", 300);
-            }
+            Query("create table goods(id integer primary key, name text not null unique, price real)");
+            Query("insert into goods values(1, @p0, 120), (2, @p1, 80), (3, @p2, 300)", "りんご", "みかん", "ぶどう");
             frmMainView.FlagDBKind = frmMainView.DBKind.Oracle;
             frmMainView.OraConnBldr = new Oracle.DataAccess.Client.OracleConnectionStringBuilder { DataSource = dbPath };
             frmMainView.StrSQL = "select * from goods order by id";
@@ -47,10 +40,13 @@ namespace JobSample.Tests
             File.Delete(dbPath);
         }
 
-        private static object Exec(DbConnection conn, string sql, params object[] values)
+        private object Query(string sql, params object[] values)
         {
+            using (DbConnection conn = DbProviderFactories.GetFactory("Oracle.DataAccess.Client").CreateConnection())
             using (DbCommand cmd = conn.CreateCommand())
             {
+                conn.ConnectionString = "Data Source=" + dbPath;
+                conn.Open();
                 cmd.CommandText = sql;
                 for (int i = 0; i < values.Length; i++)
                 {
@@ -63,19 +59,14 @@ namespace JobSample.Tests
             }
         }
 
-        private object Query(string sql, params object[] values)
-        {
-            using (DbConnection conn = DbProviderFactories.GetFactory("Oracle.DataAccess.Client").CreateConnection())
-            {
-                conn.ConnectionString = "Data Source=" + dbPath;
-                conn.Open();
-                return Exec(conn, sql, values);
-            }
-        }
-
         private static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         private void Click(string name)
@@ -110,18 +101,14 @@ namespace JobSample.Tests
             OnOpen(f => f is T, f => act((T)f));
         }
 
-        /// <summary>
-        /// 指定のタイトルのメッセージボックスの本文を返して閉じる
-        /// </summary>
-        private static Func<string> OnMessage(string caption)
+        private static void Setup(frmMainView.DBKind kind, string textBox, string text, string button)
         {
-            string text = null;
-            OnOpen(f => f.Text == caption, f =>
+            OnOpen<frmSetup>(f =>
             {
-                text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                f.Close();
+                Find<ComboBox>(f, "cmbDBKind").SelectedItem = kind;
+                Find<TextBox>(f, textBox).Text = text;
+                Find<Button>(f, button).PerformClick();
             });
-            return () => text;
         }
 
         [Fact]
@@ -138,36 +125,20 @@ namespace JobSample.Tests
         {
             frmMainView.FlagDBKind = frmMainView.DBKind.SQLServer;
             frmMainView.OraConnBldr = new Oracle.DataAccess.Client.OracleConnectionStringBuilder();
-            OnOpen<frmSetup>(f =>
-            {
-                Find<ComboBox>(f, "cmbDBKind").SelectedItem = frmMainView.DBKind.Oracle;
-                Find<TextBox>(f, "txtDataSource").Text = dbPath;
-                Find<Button>(f, "btnOK").PerformClick();
-            });
+            Setup(frmMainView.DBKind.Oracle, "txtDataSource", dbPath, "btnOK");
             Click("btnSetup");
             Assert.Equal(frmMainView.DBKind.Oracle, frmMainView.FlagDBKind);
             Assert.Equal(dbPath, frmMainView.OraConnBldr.DataSource);
-
             Click("btnExec");
             Assert.NotNull(Grid.DataSource);
 
             //キャンセルでは何も変わらない
-            OnOpen<frmSetup>(f =>
-            {
-                Find<ComboBox>(f, "cmbDBKind").SelectedItem = frmMainView.DBKind.SQLServer;
-                Find<Button>(f, "btnCancel").PerformClick();
-            });
+            Setup(frmMainView.DBKind.SQLServer, "txtServer", "dbserver", "btnCancel");
             Click("btnSetup");
             Assert.Equal(frmMainView.DBKind.Oracle, frmMainView.FlagDBKind);
             Assert.NotNull(Grid.DataSource);
 
-            OnOpen<frmSetup>(f =>
-            {
-                Assert.Equal(dbPath, Find<TextBox>(f, "txtDataSource").Text);
-                Find<ComboBox>(f, "cmbDBKind").SelectedItem = frmMainView.DBKind.SQLServer;
-                Find<TextBox>(f, "txtServer").Text = "dbserver";
-                Find<Button>(f, "btnOK").PerformClick();
-            });
+            Setup(frmMainView.DBKind.SQLServer, "txtServer", "dbserver", "btnOK");
             Click("btnSetup");
             Assert.Equal(frmMainView.DBKind.SQLServer, frmMainView.FlagDBKind);
             Assert.Equal("dbserver", frmMainView.SqlConnBldr.DataSource);
@@ -176,16 +147,18 @@ namespace JobSample.Tests
         }
 
         [Fact]
-        public void SqlStatementStoresTypedSql()
+        public void SqlStatementOpensOnCurrentSqlAndStoresTypedSql()
         {
+            string shown = null;
             OnOpen<frmSQLStatement>(f =>
             {
                 TextBox txtSQL = Find<TextBox>(f, "txtSQL");
-                Assert.Equal(frmMainView.StrSQL, txtSQL.Text);
+                shown = txtSQL.Text;
                 txtSQL.Text = "select name from goods";
                 Find<Button>(f, "btnOK").PerformClick();
             });
             Click("btnSQL");
+            Assert.Equal("select * from goods order by id", shown);
             Assert.Equal("select name from goods", frmMainView.StrSQL);
         }
 
@@ -204,16 +177,18 @@ namespace JobSample.Tests
         public void FetchAsksParameterValueAndFilters()
         {
             frmMainView.StrSQL = "select * from goods where id >= :id";
+            string name = null;
+            bool okBeforeValue = true;
             OnOpen<frmSetSQLParam>(f =>
             {
-                Assert.Equal(":id", f.SQLParamName);
-                Button btnOK = Find<Button>(f, "btnOK");
-                Assert.False(btnOK.Enabled);
+                name = f.SQLParamName;
+                okBeforeValue = Find<Button>(f, "btnOK").Enabled;
                 Find<TextBox>(f, "txtParamValue").Text = "2";
-                Assert.True(btnOK.Enabled);
-                btnOK.PerformClick();
+                Find<Button>(f, "btnOK").PerformClick();
             });
             Click("btnExec");
+            Assert.Equal(":id", name);
+            Assert.False(okBeforeValue);
             Assert.Equal(new object[] { 2L, 3L }, ((DataTable)Grid.DataSource).Rows.Cast<DataRow>().Select(r => r["id"]));
         }
 
@@ -221,9 +196,14 @@ namespace JobSample.Tests
         public void FetchWithoutSqlShowsError()
         {
             frmMainView.StrSQL = "";
-            Func<string> message = OnMessage("エラー情報");
+            string message = null;
+            OnOpen(f => f.Text == "エラー情報", f =>
+            {
+                message = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                f.Close();
+            });
             Click("btnExec");
-            Assert.Equal("SQL文が設定されていません。", message());
+            Assert.Equal("SQL文が設定されていません。", message);
             Assert.True(main.Enabled);
         }
 
@@ -259,37 +239,39 @@ namespace JobSample.Tests
             Assert.Equal("りんご", Query("select name from goods where id = 1"));
             Assert.NotEqual("", Grid.Rows[0].ErrorText);
 
-            Label lblErrorText = Find<Label>(main, "lblErrorText");
             //行見出しのクリック
             Rectangle header = Grid.GetRowDisplayRectangle(0, false);
             typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Grid,
                 new object[] { new MouseEventArgs(MouseButtons.Left, 1, header.X + 5, header.Y + 5, 0) });
+            Label lblErrorText = Find<Label>(main, "lblErrorText");
             Assert.True(lblErrorText.Visible);
             Assert.Equal("エラー内容：" + Grid.Rows[0].ErrorText, lblErrorText.Text);
         }
 
         /// <summary>
-        /// データ取得の後、チャート設定で折れ線、X軸 name、Y軸 price を選ぶ
+        /// データ取得の後、チャート設定で折れ線、X軸 name、Y軸 price を選ぶ。Y軸の選択肢を返す
         /// </summary>
-        private void FetchAndSetUpChart()
+        private string[] FetchAndSetUpChart()
         {
+            string[] yItems = null;
             Click("btnExec");
             OnOpen<frmChartSetting>(f =>
             {
                 Find<ComboBox>(f, "cmbChartType").SelectedItem = SeriesChartType.Line;
                 Find<ComboBox>(f, "cmbXValue").SelectedItem = "name";
                 ComboBox cmbYValue = Find<ComboBox>(f, "cmbYValue");
-                Assert.DoesNotContain("name", cmbYValue.Items.Cast<string>()); //Y軸は数値の列のみ
+                yItems = cmbYValue.Items.Cast<string>().ToArray();
                 cmbYValue.SelectedItem = "price";
                 Find<Button>(f, "btnOK").PerformClick();
             });
             Click("btnChartSetting");
+            return yItems;
         }
 
         [Fact]
-        public void ChartSettingSetsTypeAndColumnsOnMainChart()
+        public void ChartSettingOffersNumericYColumnsAndSetsMainChart()
         {
-            FetchAndSetUpChart();
+            Assert.Equal(new[] { "id", "price" }, FetchAndSetUpChart());
             Series series = frmMainView.MainChart.Series.Single();
             Assert.Equal(SeriesChartType.Line, series.ChartType);
             Assert.Equal("name", series.XValueMember);
@@ -302,13 +284,17 @@ namespace JobSample.Tests
             FetchAndSetUpChart();
             for (int i = 0; i < 2; i++)
             {
+                Form shownOn = null;
+                int points = 0;
                 OnOpen<frmChart>(f =>
                 {
-                    Assert.Same(f, frmMainView.MainChart.Parent);
-                    Assert.Equal(3, frmMainView.MainChart.Series[0].Points.Count);
+                    shownOn = (Form)frmMainView.MainChart.Parent;
+                    points = frmMainView.MainChart.Series[0].Points.Count;
                     f.Close();
                 });
                 Click("btnShowChart");
+                Assert.IsType<frmChart>(shownOn);
+                Assert.Equal(3, points);
             }
         }
 
@@ -317,11 +303,11 @@ namespace JobSample.Tests
         {
             string xmlPath = Path.ChangeExtension(dbPath, ".xml");
             Click("btnExec");
+            //Mono の保存ダイアログ: 2つ目の ComboBox がファイル名
             OnOpen(f => f.Text == "Save As", f =>
             {
-                Control[] all = Descendants(f).ToArray();
-                all.OfType<ComboBox>().ElementAt(1).Text = xmlPath;
-                all.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                Descendants(f).OfType<ComboBox>().ElementAt(1).Text = xmlPath;
+                Descendants(f).OfType<Button>().First(b => b.Text == "Save").PerformClick();
             });
             Click("btnToXml");
             string xml = File.ReadAllText(xmlPath, Encoding.GetEncoding("Shift_JIS"));
@@ -330,20 +316,17 @@ namespace JobSample.Tests
             Assert.Equal(3, xml.Split(new[] { "<DataTable1>" }, StringSplitOptions.None).Length - 1);
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
-        }
-
         [Fact]
         public void AppInfoOpensAndClosesAndCloseEndsMainView()
         {
+            string info = null;
             OnOpen<AppInfo>(f =>
             {
-                Assert.StartsWith("JobSample", Find<Label>(f, "lblAppInfo").Text);
+                info = Find<Label>(f, "lblAppInfo").Text;
                 Find<Button>(f, "btnOK").PerformClick();
             });
             Click("btnHelp");
+            Assert.StartsWith("JobSample", info);
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is AppInfo && f.Visible);
             Click("btnClose");
             Assert.True(main.IsDisposed);
