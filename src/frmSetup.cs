@@ -73,7 +73,6 @@ namespace JobSample
                     catch (ArgumentException ex)
                     {
                         MessageBox.Show(ex.Message, "エラー情報", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        this.DialogResult = DialogResult.None;
                         return;
                     }
                     break;
@@ -84,6 +83,7 @@ namespace JobSample
                 if (DBTypeChanged != null)
                     DBTypeChanged(this, EventArgs.Empty);
             }
+            this.DialogResult = DialogResult.OK;
         }
     }
 }

@@ -147,6 +147,27 @@ namespace JobSample.Tests
         }
 
         [Fact]
+        public void SetupStaysOpenOnMalformedOleDbString()
+        {
+            bool stillOpen = false;
+            OnOpen<frmSetup>(f =>
+            {
+                Find<ComboBox>(f, "cmbDBKind").SelectedItem = frmMainView.DBKind.OLEDB;
+                Find<TextBox>(f, "txtConnectionString").Text = "abc";
+                OnOpen(m => m.Text == "エラー情報", m => m.Close());
+                Find<Button>(f, "btnOK").PerformClick();
+                OnOpen<frmSetup>(g =>
+                {
+                    stillOpen = true;
+                    Find<Button>(g, "btnCancel").PerformClick();
+                });
+            });
+            Click("btnSetup");
+            Assert.True(stillOpen);
+            Assert.Equal(frmMainView.DBKind.Oracle, frmMainView.FlagDBKind);
+        }
+
+        [Fact]
         public void SqlStatementOpensOnCurrentSqlAndStoresTypedSql()
         {
             string shown = null;
