@@ -542,6 +542,9 @@ namespace JobSample
             {
                 btnToXml.Enabled = false;
                 btnShowChart.Enabled = false;
+                //前の行を編集しても保存されないので、表示と更新をやめる
+                btnUpdate.Enabled = false;
+                dgvView.DataSource = null;
 
                 MessageBox.Show(this, ex.Message, "SQL実行エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 finallyPhase();

@@ -192,6 +192,13 @@ namespace JobSample.Tests
             Assert.True(Find<Button>(main, "btnUpdate").Enabled);
             Assert.True(Find<Button>(main, "btnShowChart").Enabled);
             Assert.True(Find<Button>(main, "btnToXml").Enabled);
+
+            //実行に失敗したら前の行は出さず、更新もさせない
+            frmMainView.StrSQL = "select * from goods where abs(-9223372036854775808) > 0";
+            OnOpen(f => f.Text == "SQL実行エラー", f => f.Close());
+            Click("btnExec");
+            Assert.Null(Grid.DataSource);
+            Assert.False(Find<Button>(main, "btnUpdate").Enabled);
         }
 
         [Fact]
