@@ -509,11 +509,8 @@ namespace JobSample
                 tmpstr = regexComma.Replace(tmpstr, ""); //文字列が入っていたら消しておく
                 tmpstr = regexNoteSpace.Replace(tmpstr, ""); //行コメントが入っていたら消しておく
 
-                if (tmpstr.ToLower().IndexOf("insert") > -1
-                    || tmpstr.ToLower().IndexOf("update") > -1
-                    || tmpstr.ToLower().IndexOf("delete") > -1
-                    || tmpstr.ToLower().IndexOf("drop") > -1
-                    || tmpstr.ToLower().IndexOf("create") > -1)
+                //更新系の文は除く (update_date 等の列名の一部は語として数えない)
+                if (Regex.IsMatch(tmpstr, @"\b(insert|update|delete|drop|create)\b", RegexOptions.IgnoreCase))
                 {
                     throw new Exception();
                 }
