@@ -340,6 +340,7 @@ namespace JobSample
             frmSetupDB.ShowDialog();
             //登録したイベントを解除
             frmSetupDB.DBTypeChanged -= new EventHandler(DBType_Changed);
+            frmSetupDB.Dispose();
         }
 
         /// <summary>
@@ -362,6 +363,7 @@ namespace JobSample
             frmSQLStatement frmSQLStatementView = new frmSQLStatement();
             frmSQLStatementView.Owner = this;
             frmSQLStatementView.ShowDialog();
+            frmSQLStatementView.Dispose();
         }
         /// <summary>
         /// SQLの実行ボタンのクリックイベント
@@ -563,6 +565,7 @@ namespace JobSample
         {
             AppInfo appInfo = new AppInfo();
             appInfo.ShowDialog();
+            appInfo.Dispose();
         }
 
         /// <summary>
@@ -647,6 +650,7 @@ namespace JobSample
             frmChartSetting frmChartSetting = new frmChartSetting();
             frmChartSetting.Owner = this;
             frmChartSetting.ShowDialog();
+            frmChartSetting.Dispose();
         }
 
         /// <summary>
@@ -663,6 +667,7 @@ namespace JobSample
             frmChart frmChart = new frmChart();
             frmChart.Owner = this;
             frmChart.ShowDialog();
+            frmChart.Dispose();
         }
 
         /// <summary>
