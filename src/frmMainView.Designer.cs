@@ -505,11 +505,11 @@ namespace JobSample
             try
             {
                 string tmpstr = strSQL;//SQL文更新機能を使うのでstrを汚したくないので変数を作る
-                Regex regexNoteSpace = new Regex(@"--[\w\W-[\n]]*$", RegexOptions.Multiline); //Multiline
-                Regex regexComma = new Regex(@"'[^']*'"); //シングルクォーテーションにかこまれたやつ
+                Regex regexLineComment = new Regex(@"--[\w\W-[\n]]*$", RegexOptions.Multiline); //Multiline
+                Regex regexQuoted = new Regex(@"'[^']*'"); //シングルクォーテーションにかこまれたやつ
 
-                tmpstr = regexComma.Replace(tmpstr, ""); //文字列が入っていたら消しておく
-                tmpstr = regexNoteSpace.Replace(tmpstr, ""); //行コメントが入っていたら消しておく
+                tmpstr = regexQuoted.Replace(tmpstr, ""); //文字列が入っていたら消しておく
+                tmpstr = regexLineComment.Replace(tmpstr, ""); //行コメントが入っていたら消しておく
 
                 //更新系の文は除く (update_date 等の列名の一部は語として数えない)
                 if (Regex.IsMatch(tmpstr, @"\b(insert|update|delete|drop|create)\b", RegexOptions.IgnoreCase))
