@@ -693,11 +693,11 @@ namespace JobSample
             if (sfd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 //書き込むファイルを開く
-                using (System.IO.StreamWriter sr = new System.IO.StreamWriter(sfd.FileName, false, System.Text.Encoding.GetEncoding("Shift_JIS")))
+                using (System.IO.StreamWriter sw = new System.IO.StreamWriter(sfd.FileName, false, System.Text.Encoding.GetEncoding("Shift_JIS")))
                 {
                     dt.TableName = "DataTable1";
                     //Xmlとして書き出す
-                    dt.WriteXml(sr);
+                    dt.WriteXml(sw);
                 }
             }
         }
